@@ -4,6 +4,10 @@ using UnityEngine;
 [global::System.Serializable]
 public partial class TEXTUREanim : MonoBehaviour
 {
+    public int uvAnimationTileX;
+    public int uvAnimationTileY;
+    public float framesPerSecond;
+
     public TEXTUREanim()
     {
         this.uvAnimationTileX = 24;
